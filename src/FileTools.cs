@@ -53,6 +53,15 @@ namespace FileTools
 	}
 
 	/// <summary>
+	/// COM events interface; FileEx raises no events
+	/// </summary>
+	[Guid("3C1D6F0A-8E2B-4D7C-9A45-1F6B2E8D7C30")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface ComFileExEvents
+	{
+	}
+
+	/// <summary>
 	/// helper class enabling file handling functionality not present within Microsoft Access
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
