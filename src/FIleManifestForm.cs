@@ -30,9 +30,12 @@ namespace FileTools
 
         private void button1_Click(object sender, EventArgs e)
         {
-            FileManifest.Text = FilePicker("File Manifest | FileManifest.json");
-            if(File.Exists(FileManifest.Text))
+            string f = FilePicker("File Manifest | FileManifest.json");
+            if(File.Exists(f))
+            {
+                FileManifest.Text = f;
                 loadmanifest();
+            }
         }
 
         /// <summary>
@@ -50,8 +53,7 @@ namespace FileTools
                 return (openFileDialog1.FileName.Replace(Path.DirectorySeparatorChar,Path.AltDirectorySeparatorChar));
             }
             // This text is never a valid path, so the callers' File.Exists check fails and a
-            // cancelled dialog changes nothing. The Load button is the exception: it still puts
-            // this message into the manifest path box.
+            // cancelled dialog changes nothing, the manifest path box included.
             return "Not found. Please select the appropriate file.";
         }
 
@@ -101,8 +103,8 @@ namespace FileTools
         private string getFileSha1(string file)
         {
             // FileMode.Open throws if the file is gone by now, even though the caller just checked
-            // File.Exists.
-            using (FileStream fs = new FileStream(file, FileMode.Open))
+            // File.Exists. Read access alone, so read-only and running files hash too.
+            using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
                 using (BufferedStream bs = new BufferedStream(fs))
                     using (SHA1Managed sha1 = new SHA1Managed())
                     {

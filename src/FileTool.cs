@@ -44,8 +44,8 @@ namespace FileTools
         public static  System.Drawing.Image BytesToImage(byte[] bytes)
         {
              System.IO.MemoryStream ms = new System.IO.MemoryStream(bytes,false);
+             // The image reads from ms for its whole lifetime, so ms is left open.
              System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
-             ms.Close();
              return img;
         }
 

@@ -106,13 +106,19 @@ namespace FileTools
 
 			if(bRet)
 			{
-				// appendMode false overwrites an existing file. The writer is not in a using
-				// block, so an exception from Write leaves the file open until finalisation; IO
-				// exceptions propagate to the caller instead of setting an error code.
+				// appendMode false overwrites an existing file. The writer is closed even when
+				// Write or Flush throws; IO exceptions propagate to the caller instead of setting
+				// an error code.
 				StreamWriter s			= new StreamWriter(destFileName, appendMode, System.Text.Encoding.UTF8);
-				s.Write(m_sTextData);
-				s.Flush();
-				s.Close();
+				try
+				{
+					s.Write(m_sTextData);
+					s.Flush();
+				}
+				finally
+				{
+					s.Close();
+				}
 			}
 
 			return bRet;

@@ -1,5 +1,8 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using FileManifestTools;
@@ -61,6 +64,11 @@ public class FileToolsTests
             Assert.Equal("A9993E364706816ABA3E25717850C26C9CD0D89D", hash);
             Box(form, "ExpatSHA1").Text = hash;
             Assert.Equal(hash, Manifest(form).Expat.Sha1);
+
+            // A running executable can't be opened for writing, only read.
+            string running = Process.GetCurrentProcess().MainModule.FileName;
+            byte[] digest = SHA1.Create().ComputeHash(File.ReadAllBytes(running));
+            Assert.Equal(BitConverter.ToString(digest).Replace("-", ""), (string)Call(form, "getFileSha1", running));
         }
     }
 
