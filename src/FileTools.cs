@@ -109,15 +109,10 @@ namespace FileTools
 				// appendMode false overwrites an existing file. The writer is closed even when
 				// Write or Flush throws; IO exceptions propagate to the caller instead of setting
 				// an error code.
-				StreamWriter s			= new StreamWriter(destFileName, appendMode, System.Text.Encoding.UTF8);
-				try
+				using(StreamWriter s	= new StreamWriter(destFileName, appendMode, System.Text.Encoding.UTF8))
 				{
 					s.Write(m_sTextData);
 					s.Flush();
-				}
-				finally
-				{
-					s.Close();
 				}
 			}
 
